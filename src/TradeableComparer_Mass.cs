@@ -1,0 +1,19 @@
+using System;
+using RimWorld;
+
+namespace RimBank.Trade
+{
+    public class TradeableComparer_Mass : TradeableComparer
+    {
+        public override int Compare(Tradeable lt, Tradeable rt)
+        {
+            // Compares the Mass stat of each side's AnyThing, so a tradeable whose AnyThing is
+            // null throws here.
+            return (int)Flag * ((Transferable)lt).AnyThing.GetStatValue(
+                StatDefOf.Mass
+                ).CompareTo(((Transferable)rt).AnyThing.GetStatValue(
+                StatDefOf.Mass
+                ));
+        }
+    }
+}
