@@ -11,8 +11,8 @@ namespace RimBank.Trade
             /// The enum value is multiplied into the inner result, so -1 reverses the wrapped
             /// comparer's order.
             /// </summary>
-            Ascending  = -1,
-            Descending =  1
+            Ascending  =  1,
+            Descending = -1
         }
 
         public SortFlag Flag = SortFlag.Ascending;
