@@ -32,12 +32,12 @@ public class ComparerTests
     public void SortsBothDirections(Type type, string ascending)
     {
         var comparer = (TradeableComparer)Activator.CreateInstance(type);
+        var expected = ascending.Split(' ');
         foreach (var flag in new[] { TradeableComparer.SortFlag.Ascending, TradeableComparer.SortFlag.Descending })
         {
             comparer.Flag = flag;
             var list = Items();
             list.Sort(comparer.Compare);
-            var expected = ascending.Split(' ');
             Assert.Equal(flag == TradeableComparer.SortFlag.Ascending ? expected : expected.Reverse(), list.Select(t => t.Label));
         }
     }
