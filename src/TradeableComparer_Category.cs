@@ -8,12 +8,12 @@ namespace RimBank.Trade
             = new TransferableComparer_Category();
 
         /// <summary>
-        /// Tradeable is cast to Transferable to reuse the game's category comparer; Flag scales its
+        /// Reuses the game's category comparer; Flag scales its
         /// sign.
         /// </summary>
         public override int Compare(Tradeable lt, Tradeable rt)
         {
-            return (int)Flag * ((TransferableComparer)worker).Compare((Transferable)lt, (Transferable)rt);
+            return (int)Flag * worker.Compare(lt, rt);
         }
     }
 }

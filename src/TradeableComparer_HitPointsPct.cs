@@ -8,12 +8,12 @@ namespace RimBank.Trade
             = new TransferableComparer_HitPointsPercentage();
 
         /// <summary>
-        /// Reuses the game's hit points percentage comparer through a Transferable cast, with Flag
+        /// Reuses the game's hit points percentage comparer, with Flag
         /// setting direction.
         /// </summary>
         public override int Compare(Tradeable lt, Tradeable rt)
         {
-            return (int)Flag * ((TransferableComparer)worker).Compare((Transferable)lt, (Transferable)rt);
+            return (int)Flag * worker.Compare(lt, rt);
         }
     }
 }

@@ -8,12 +8,12 @@ namespace RimBank.Trade
             = new TransferableComparer_MarketValue();
 
         /// <summary>
-        /// Delegates to the game's market value comparer via a Transferable cast; Flag multiplies
+        /// Delegates to the game's market value comparer; Flag multiplies
         /// the sign.
         /// </summary>
         public override int Compare(Tradeable lt, Tradeable rt)
         {
-            return (int)Flag * ((TransferableComparer)worker).Compare((Transferable)lt, (Transferable)rt);
+            return (int)Flag * worker.Compare(lt, rt);
         }
     }
 }

@@ -8,12 +8,12 @@ namespace RimBank.Trade
             = new TransferableComparer_Quality();
 
         /// <summary>
-        /// Delegates to the game's quality comparer via a Transferable cast; Flag multiplies the
+        /// Delegates to the game's quality comparer; Flag multiplies the
         /// result's sign.
         /// </summary>
         public override int Compare(Tradeable lt, Tradeable rt)
         {
-            return (int)Flag * ((TransferableComparer)worker).Compare((Transferable)lt, (Transferable)rt);
+            return (int)Flag * worker.Compare(lt, rt);
         }
     }
 }
