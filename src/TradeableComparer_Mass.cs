@@ -9,9 +9,9 @@ namespace RimBank.Trade
         {
             // Compares the Mass stat of each side's AnyThing, so a tradeable whose AnyThing is
             // null throws here.
-            return (int)Flag * ((Transferable)lt).AnyThing.GetStatValue(
+            return (int)Flag * lt.AnyThing.GetStatValue(
                 StatDefOf.Mass
-                ).CompareTo(((Transferable)rt).AnyThing.GetStatValue(
+                ).CompareTo(rt.AnyThing.GetStatValue(
                 StatDefOf.Mass
                 ));
         }
